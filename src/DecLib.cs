@@ -29,7 +29,7 @@ namespace Perhitungan
         {
             double hasil;
 
-            if (A == 0)
+            if (B == 0)
             {
                 hasil = 1;
             }
@@ -38,6 +38,12 @@ namespace Perhitungan
                 hasil = Math.Pow(A, B);
             }
 
+            return hasil;
+        }
+
+        public int fungsi(int x)
+        {
+            int hasil = checked(3 * x * x + x - 1);
             return hasil;
         }
     }

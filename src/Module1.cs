@@ -24,11 +24,11 @@ namespace Perhitungan
                 Console.WriteLine(" d. Menghitung A ^ B ");
                 Console.WriteLine(" e. Menghitung f(x) = 3x^2 + x -1 dengan A <= x <=B ");
 
-                int pilih = Conversions.ToInteger(Console.ReadLine());
+                string pilih = Console.ReadLine();
 
                 switch (pilih)
                 {
-                    case 1:
+                    case "a":
 
                         Console.Clear();
 
@@ -44,7 +44,7 @@ namespace Perhitungan
                         Console.Clear();
                         break;
 
-                    case 2:
+                    case "b":
 
                         Console.Clear();
 
@@ -60,7 +60,7 @@ namespace Perhitungan
                         Console.Clear();
                         break;
 
-                    case 3:
+                    case "c":
 
                         Console.Clear();
 
@@ -76,7 +76,7 @@ namespace Perhitungan
                         Console.Clear();
                         break;
 
-                    case 4:
+                    case "d":
 
                         Console.Clear();
 
@@ -87,6 +87,25 @@ namespace Perhitungan
                         Console.Write(" Input B : ");
                         a.B = Conversions.ToInteger(Console.ReadLine());
                         Console.WriteLine(" Hasil   : " + Conversions.ToString(a.pangkat()));
+
+                        Console.ReadLine();
+                        Console.Clear();
+                        break;
+
+                    case "e":
+
+                        Console.Clear();
+
+                        Console.WriteLine(" Menghitung f(x) = 3x^2 + x -1 dengan A <= x <=B ");
+                        Console.WriteLine();
+                        Console.Write(" Input A : ");
+                        a.A = Conversions.ToInteger(Console.ReadLine());
+                        Console.Write(" Input B : ");
+                        a.B = Conversions.ToInteger(Console.ReadLine());
+                        for (int x = a.A; x <= a.B; x++)
+                        {
+                            Console.WriteLine(" f(" + Conversions.ToString(x) + ") = " + Conversions.ToString(a.fungsi(x)));
+                        }
 
                         Console.ReadLine();
                         Console.Clear();
