@@ -9,20 +9,17 @@ namespace Perhitungan
 
         public int tambah()
         {
-            int hasil = checked(A + B);
-            return hasil;
+            return checked(A + B);
         }
 
         public int kurang()
         {
-            int hasil = checked(A - B);
-            return hasil;
+            return checked(A - B);
         }
 
         public int kali()
         {
-            int hasil = checked(A * B);
-            return hasil;
+            return checked(A * B);
         }
 
         public double pangkat()
@@ -43,8 +40,7 @@ namespace Perhitungan
 
         public int fungsi(int x)
         {
-            int hasil = checked(3 * x * x + x - 1);
-            return hasil;
+            return checked(3 * x * x + x - 1);
         }
     }
 }
